@@ -1,0 +1,7 @@
+namespace track.domain.Enums;
+
+public enum AdvancedReportDataSourceMode
+{
+    ObjectDataSource = 1,
+    SqlDataSource = 2
+}

@@ -1,0 +1,7 @@
+namespace track.domain.Enums;
+
+public enum TrainingContentKind : byte
+{
+    File = 0,
+    Url = 1
+}

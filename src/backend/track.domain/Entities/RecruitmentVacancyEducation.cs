@@ -1,0 +1,20 @@
+using track.domain.Helpers;
+using track.domain.Attributes;
+using System.Xml.Serialization;
+using FastDeepCloner;
+using System.Text.Json.Serialization;
+
+namespace track.domain.Entities
+{
+    [TableName("RecruitmentVacancyEducation")]
+    public class RecruitmentVacancyEducationDto
+    {
+		[Key]
+		public Guid IdRecruitmentVacancyEducation { get; set; } = Guid.NewGuid();
+		public Guid IdRecruitmentVacancy { get; set; }
+		public Guid IdAcademicDegree { get; set; }
+		public DateTime? CreatedAt { get; set; } = DateTime.Now;
+		public DateTime? UpdatedAt { get; set; }
+		public DateTime? DeletedAt { get; set; }
+	}
+}

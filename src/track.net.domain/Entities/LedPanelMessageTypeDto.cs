@@ -1,0 +1,23 @@
+using FastDeepCloner;
+using track.domain.Attributes;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace track.domain.Entities
+{
+    [TableName("LedPanelMessagesType")]
+    public class LedPanelMessageTypeDto
+    {
+        public LedPanelMessageTypeDto()
+        {
+
+        }
+
+        [Key]
+        public Guid IdLedPanelMessagesType { get; set; } = Guid.NewGuid();
+        public string Name { get; set; } = string.Empty;
+        public DateTime? CreatedAt { get; set; } = DateTime.Now;
+        public DateTime? UpdatedAt { get; set; }
+        public DateTime? DeletedAt { get; set; }
+    }
+}
