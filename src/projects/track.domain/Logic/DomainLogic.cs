@@ -4,7 +4,6 @@ using System.Linq;
 using track.domain.Entities;
 using track.domain.Extensions;
 using track.domain.Helpers;
-using track.domain.Models;
 
 namespace track.domain.Logic
 {

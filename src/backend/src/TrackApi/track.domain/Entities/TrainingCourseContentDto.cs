@@ -14,7 +14,7 @@ namespace track.domain.Entities
 
         public string Title { get; set; } = string.Empty;
         public TrainingMaterialType MaterialType { get; set; } = TrainingMaterialType.Document;
-        public TrainingContentKind ContentKind { get; set; } = TrainingContentKind.Link;
+        public TrainingContentKind ContentKind { get; set; } = TrainingContentKind.Url;
 
         public string FileName { get; set; } = string.Empty;
         public string Url { get; set; } = string.Empty;
