@@ -1,6 +1,7 @@
 using track.domain.Constants;
 using track.domain.Entities;
 using track.domain.Enums;
+using track.domain.Helpers;
 using Xunit;
 
 namespace track.domain.Tests
@@ -19,12 +20,25 @@ namespace track.domain.Tests
         public void NextRunOnceAMonthPastTheMonthsEndUsesItsLastDay()
         {
             var now = DateTime.Now;
-            var expected = new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month));
+            var expected = new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month)).AddHours(23);
             if (expected < DateTime.Now)
                 expected = expected.AddMonths(1);
             var service = new CloudServiceDto { OneTimePerMonth = true, DayOfMonth = 31, Time = "23:00" };
 
-            Assert.Equal(expected.AddHours(23), SharedUtils.GetNextRunDate(service));
+            Assert.Equal(expected, SharedUtils.GetNextRunDate(service));
+        }
+
+        [Fact]
+        public void NextRunOnceAMonthOnItsDayKeepsTheLaterRunToday()
+        {
+            var now = DateTime.Now;
+            var expected = now.Date.AddHours(23).AddMinutes(59);
+            if (expected < DateTime.Now)
+                expected = expected.AddMonths(1);
+            var service = new CloudServiceDto { OneTimePerMonth = true, DayOfMonth = now.Day, Time = "23:59" };
+
+            Assert.Equal(expected, SharedUtils.GetNextRunDate(service));
+            Assert.Equal(expected, Conversions.GetNextRunDate(false, now, string.Empty, "23:59", false, string.Empty, string.Empty, true, now.Day));
         }
 
         [Fact]

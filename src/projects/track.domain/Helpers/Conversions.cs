@@ -534,7 +534,7 @@ namespace track.domain.Helpers
                         dayOfMonth = daysInMonth;
 
                     var nextDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, dayOfMonth);
-                    if (nextDate < DateTime.Now)
+                    if (nextDate.Add(tsTime) < DateTime.Now)
                         nextDate = nextDate.AddMonths(1);
 
                     return nextDate.Date.Add(tsTime);

@@ -36,7 +36,7 @@ namespace track.domain.Logic
                         dayOfMonth = daysInMonth;
 
                     var nextDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, dayOfMonth);
-                    if (nextDate < DateTime.Now)
+                    if (nextDate.Add(tsTime) < DateTime.Now)
                         nextDate = nextDate.AddMonths(1);
 
                     return nextDate.Date.Add(tsTime);
