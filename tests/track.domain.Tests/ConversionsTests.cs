@@ -156,6 +156,11 @@ namespace track.domain.Tests
             Assert.False(SharedUtils.AreObjectsEqual(original, copy));
             Assert.True(SharedUtils.AreObjectsEqual<MovementDto>(null, null));
             Assert.False(SharedUtils.AreObjectsEqual(original, null));
+
+            var schedule = new ScheduleDto { BreaksList = new List<BreakDto> { new BreakDto() } };
+            var scheduleCopy = SharedUtils.DeepCopy(schedule);
+            scheduleCopy.BreaksList.Add(new BreakDto());
+            Assert.Single(schedule.BreaksList);
         }
 
         [Fact]

@@ -379,7 +379,7 @@ namespace track.domain.Helpers
             {
                 if (property.CanWrite)
                 {
-                    property.SetValue(copy, property.GetValue(original));
+                    property.SetValue(copy, DeepClone(property.GetValue(original)));
                 }
             }
 
