@@ -1,4 +1,5 @@
 using track.domain.Entities;
+using track.domain.Helpers;
 using Xunit;
 
 namespace track.domain.Tests
@@ -46,6 +47,26 @@ namespace track.domain.Tests
             var visitor = new VisitorDto { RegisterDateDecrypt = birth };
             Assert.DoesNotContain("1990", visitor.RegisterDate);
             Assert.Equal(birth, visitor.RegisterDateDecrypt);
+        }
+
+        [Fact]
+        public void KeyComesFromTheSetting()
+        {
+            var key = Environment.GetEnvironmentVariable("TRACK_CRYPTOR_KEY");
+            var stored = CryptorEngine.Encrypt("123456789");
+            try
+            {
+                Environment.SetEnvironmentVariable("TRACK_CRYPTOR_KEY", Convert.ToBase64String(new byte[32]));
+                Assert.NotEqual(stored, CryptorEngine.Encrypt("123456789"));
+                Assert.Equal(stored, CryptorEngine.Decrypt(stored));
+
+                Environment.SetEnvironmentVariable("TRACK_CRYPTOR_KEY", null);
+                Assert.Throws<InvalidOperationException>(() => CryptorEngine.Decrypt(stored));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TRACK_CRYPTOR_KEY", key);
+            }
         }
 
         [Fact]

@@ -5,11 +5,13 @@ using System.Text;
 namespace track.domain.Helpers
 {
     /// <summary>
-    /// Cifra e decifra os dados pessoais guardados (AES, sempre com o mesmo resultado para o mesmo texto).
+    /// Cifra e decifra os dados pessoais guardados (AES, sempre com o mesmo resultado para o mesmo texto),
+    /// com a chave que o anfitrião põe na variável de ambiente TRACK_CRYPTOR_KEY.
     /// </summary>
     public static class CryptorEngine
     {
-        private static readonly byte[] Key = Encoding.ASCII.GetBytes("tr4ck-d0m41n-p3rs0n4l-d4t4-k3y!!");
+        private static byte[] Key => Convert.FromBase64String(Environment.GetEnvironmentVariable("TRACK_CRYPTOR_KEY")
+            ?? throw new InvalidOperationException("TRACK_CRYPTOR_KEY is not set: it holds the personal data key, a 32-byte AES key in base64."));
         private static readonly byte[] Iv = Encoding.ASCII.GetBytes("tr4ck-d0m41n-iv!");
         private static readonly Encoding StrictUtf8 = new UTF8Encoding(false, true);
 
