@@ -418,7 +418,7 @@ public static class SharedUtils
 
     public static string GetBrowserInfo()
     {
-        return $"Desktop Application";
+        return "Desktop Application";
     }
 
     public static string GetDeviceInfo()

@@ -40,7 +40,7 @@ public class EmployeeAutomaticInOutDto
         ; }
 
     public DateTime LastRun { get; set; } = AppConstants.GetMinimunDate();
-    public DateTime RandomTime { get; set; } = new DateTime(2000, 01, 01);
+    public DateTime RandomTime { get; set; } = AppConstants.GetMinimunDate();
     public DateTime? UpdatedAt { get; set; }
     public DateTime? DeletedAt { get; set; }
     public DateTime? CreatedAt { get; set; } = DateTime.Now;

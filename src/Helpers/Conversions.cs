@@ -152,7 +152,7 @@ namespace track.domain.Helpers
 
         public static DateTime GetDateTime(object obj, bool ignoreSeconds = false)
         {
-            return GetDateTime(obj, new DateTime(2000, 1, 1), ignoreSeconds);
+            return GetDateTime(obj, AppConstants.GetMinimunDate(), ignoreSeconds);
         }
 
         public static DateTime GetDateTime(object obj, DateTime defaultValue, bool ignoreSeconds = false)
@@ -164,7 +164,7 @@ namespace track.domain.Helpers
 
         public static DateTime GetDateTimeFromString(string valueStr, bool ignoreSeconds = false)
         {
-            return GetDateTimeFromString(valueStr, new DateTime(2000, 1, 1), ignoreSeconds);
+            return GetDateTimeFromString(valueStr, AppConstants.GetMinimunDate(), ignoreSeconds);
         }
 
         public static DateTime GetDateTimeFromString(string valueStr, DateTime defaultValue, bool ignoreSeconds = false)

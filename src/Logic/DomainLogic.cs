@@ -12,11 +12,11 @@ namespace track.domain.Logic
         /// <summary>
         /// Cálculo do próximo tempo/datetime que deve ser chamado o serviço.
         /// </summary>
-        public static DateTime GetNextRunDate(CloudServiceDto serviceDtoserviceDto)
+        public static DateTime GetNextRunDate(CloudServiceDto serviceDto)
         {
-            return GetNextRunDate(serviceDtoserviceDto.Repeat == 1, serviceDtoserviceDto.Date, serviceDtoserviceDto.DaysToRepeat,
-                serviceDtoserviceDto.Time, serviceDtoserviceDto.RepeatTime, serviceDtoserviceDto.TimeToRepeat, serviceDtoserviceDto.RepeatDuration,
-                serviceDtoserviceDto.OneTimePerMonth, serviceDtoserviceDto.DayOfMonth);
+            return GetNextRunDate(serviceDto.Repeat == 1, serviceDto.Date, serviceDto.DaysToRepeat,
+                serviceDto.Time, serviceDto.RepeatTime, serviceDto.TimeToRepeat, serviceDto.RepeatDuration,
+                serviceDto.OneTimePerMonth, serviceDto.DayOfMonth);
         }
 
         /// <summary>
@@ -339,8 +339,7 @@ namespace track.domain.Logic
 
         public static string GetDayOhWeek(bool isHoliday, DateTime date)
         {
-            string dayOfWeekCompare = isHoliday ? "8" : ((int)date.DayOfWeek + 1).ToString();
-            return dayOfWeekCompare;
+            return isHoliday ? "8" : ((int)date.DayOfWeek + 1).ToString();
         }
     }
 }
