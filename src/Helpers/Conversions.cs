@@ -523,57 +523,7 @@ namespace track.domain.Helpers
         public static DateTime GetNextRunDate(bool repeat, DateTime date, string daysToRepeat, string time,
             bool repeatTime, string timeToRepeat, string repeatDuration, bool oneTimePerMonth, int dayOfMonth)
         {
-            TimeSpan tsTime = GetTimeSpanFromString(time);
-
-            if (!repeat)
-            {
-                if (oneTimePerMonth)
-                {
-                    var daysInMonth = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
-                    if (dayOfMonth > daysInMonth)
-                        dayOfMonth = daysInMonth;
-
-                    var nextDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, dayOfMonth);
-                    if (nextDate.Add(tsTime) < DateTime.Now)
-                        nextDate = nextDate.AddMonths(1);
-
-                    return nextDate.Date.Add(tsTime);
-                }
-
-                return date.Date.Add(tsTime);
-            }
-
-            if (string.IsNullOrEmpty(daysToRepeat))
-                return DateTime.Now.Date.AddYears(50);
-
-            TimeSpan tsIntervalTime = repeatTime ? GetTimeSpanFromString(timeToRepeat) : TimeSpan.Zero;
-            TimeSpan tsTimeFinal = repeatTime ? GetTimeSpanFromString(repeatDuration) : TimeSpan.Zero;
-
-            DateTime now = DateTime.Now;
-            for (var i = 0; i < 8; i++)
-            {
-                var nextDateRepeat = now.Date.AddDays(i).Add(tsTime);
-                if (daysToRepeat.Contains(((int)nextDateRepeat.DayOfWeek + 1).ToString()))
-                {
-                    if (repeatTime)
-                    {
-                        // Contem repetição por dia
-                        for (var repeatDate = nextDateRepeat; repeatDate < nextDateRepeat + tsTimeFinal;
-                            repeatDate = tsIntervalTime > TimeSpan.Zero ? repeatDate.Add(tsIntervalTime) : nextDateRepeat + tsTimeFinal)
-                        {
-                            if (repeatDate > now)
-                                return repeatDate;
-                        }
-                    }
-                    else
-                    {
-                        if (nextDateRepeat > now)
-                            return nextDateRepeat;
-                    }
-                }
-            }
-
-            return DateTime.Now.Date.AddYears(50);
+            return DomainLogic.GetNextRunDate(repeat, date, daysToRepeat, time, repeatTime, timeToRepeat, repeatDuration, oneTimePerMonth, dayOfMonth);
         }
 
     }
