@@ -15,7 +15,7 @@ namespace track.domain.Entities
         public string Name { get; set; } = string.Empty;
         public int Number { get; set; } 
         public int Gender { get; set; }
-        public string DateBirth { get; set; } = string.Empty;
+        public string DateBirth { get => field; set { field = value; _cachedDateBirthDecrypt = null; } } = string.Empty;
         private DateTime? _cachedDateBirthDecrypt;
         [NotMapped]
         public DateTime DateBirthDecrypt

@@ -43,6 +43,8 @@ namespace track.domain.Tests
             Assert.Equal("0307", employee.Auxiliar);
             Assert.DoesNotContain("1990", employee.DateBirth);
             Assert.Equal(birth, new EmployeeDto { DateBirth = employee.DateBirth }.DateBirthDecrypt);
+            employee.DateBirth = new EmployeeDto { DateBirthDecrypt = birth.AddYears(1) }.DateBirth;
+            Assert.Equal(birth.AddYears(1), employee.DateBirthDecrypt);
 
             var visitor = new VisitorDto { RegisterDateDecrypt = birth };
             Assert.DoesNotContain("1990", visitor.RegisterDate);
